@@ -8,6 +8,7 @@ public class LowMemoryTrigger : MonoBehaviour
     void Start()
     {
         DontDestroyOnLoad(this);
+        Application.lowMemory += OnLowMemory;
     }
 
     // Update is called once per frame
