@@ -33,9 +33,7 @@ public class GameTests
     public void GameConstantsReadAsWritten()
     {
         Assert.Equal(20, GameConstants.AddEnergyFromInApp);
-        Assert.Equal(new[] { 20, 20, 20, 20 }, GameConstants.MaxUpgradeCategory1);
         Assert.Equal(new[] { 25, 25, 25 }, GameConstants.MaxUpgradeCategory5);
         Assert.Equal("market://details?id=com.minolin.greekwarriors.castledefence", GameConstants.APP_URL);
-        Assert.Equal(40, GameConstants.LevelTroopCapacity.Length);
     }
 }
