@@ -34,6 +34,6 @@ public class GameTests
     {
         Assert.Equal(20, GameConstants.AddEnergyFromInApp);
         Assert.Equal(new[] { 25, 25, 25 }, GameConstants.MaxUpgradeCategory5);
-        Assert.Equal("market://details?id=com.minolin.greekwarriors.castledefence", GameConstants.APP_URL);
+        Assert.Equal("market://details?id=" + GameConstants.PACKAGE_NAME, GameConstants.APP_URL);
     }
 }
