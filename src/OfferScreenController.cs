@@ -70,8 +70,9 @@ public class OfferScreenController : MonoBehaviour
     {
 
         // Maps offer.id to a preview texture and model slot, and ids 8 to 14 repeat the choices of
-        // ids 1 to 7, so id 9 shows the same art as id 2. Any id outside 1 to 14 leaves the
-        // preview unchanged, and models already active are not hidden first.
+        // ids 1 to 7, so id 9 shows the same art as id 2. Models shown for an earlier offer are
+        // hidden first; any id outside 1 to 14 leaves the picture unchanged and shows no model.
+        HideModels();
         switch (id)
         {
             case 1:
