@@ -313,20 +313,20 @@ public class OfferScreenController : MonoBehaviour
         // returns early, so no purchase starts and the screen stays open without HideOffer.
         if (offer.category == GameConstants.Offers.OfferCategory.BundleOffer)
         {
-            InAppHandler.PurchaseBundle(new Action<string>(OnBundlePurchased), offer.inapp_id);
+            InAppHandler.PurchaseBundle(OnBundlePurchased, offer.inapp_id);
         }
         else
         {
             switch (offer.type)
             {
                 case GameConstants.Offers.OfferType.EpicBuy:
-                    InAppHandler.PurchaseEpic(new Action<string>(UpdateUIEpicPurchase), offer.inapp_id);
+                    InAppHandler.PurchaseEpic(UpdateUIEpicPurchase, offer.inapp_id);
                     break;
                 case GameConstants.Offers.OfferType.Gems:
-                    InAppHandler.PurchaseCoins(new Action<string>(UpdateUIGems), offer.inapp_id);
+                    InAppHandler.PurchaseCoins(UpdateUIGems, offer.inapp_id);
                     break;
                 case GameConstants.Offers.OfferType.EpicUpgrade:
-                    InAppHandler.UpgradeEpic(new Action<string>(UpdateUIEpicUpgrade), offer.inapp_id);
+                    InAppHandler.UpgradeEpic(UpdateUIEpicUpgrade, offer.inapp_id);
                     break;
                 default:
                     return;
