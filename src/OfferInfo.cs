@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// An offer's data as the offer screen and the purchase callbacks read it.
 /// </summary>
